@@ -73,11 +73,9 @@ public class Translator : MonoBehaviour {
 		if (l == 0) {
 			Idioma = Translator.Language.Portuguese;
 			PlayerPrefs.SetInt("language", 0);
-			return;
 		} else {
 			Idioma = Translator.Language.English;
 			PlayerPrefs.SetInt("language", 1);
-			return;
 		}
 	}
 
